@@ -2,65 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 
-[Serializable]
-public class gameController : MonoBehaviour {
-	public int YourScore;
-	public int YourHiScore;
-	public Text yourScoreText;
-	public Text yourHiScoreText;
-	public string mostrecentLocalpollLocation;
-	public int mostrecentLocalPollPopularity;
-	public Text mostRecentPollLocationText;
-	public Text mostrecentPollPopText;
-	public int index2;
-	private LineRenderer lineRenderer;
-	public float counter;
-	public float dist;
-	public Transform start;
-	public Transform point2;
-	public int line1x1;
-	public int line1x2;
-	public int line1y1;
-	public int line1y2;
-	public int line2x1;
-	public int line2x2;
-	public int line2y1;
-	public int line2y2;
-	public int line3x1;
-	public int line3x2;
-	public int line3y1;
-	public int line3y2;
-	public Text popularityText;
-	public Text confirmCampaignSpend;
-	public Text moneyLeftText;
-	public Text daysToElectiontext;
-	public Text campaignEventsText;
-	public Text pollEventsText;
-	public Text raiseFundsEventsText;
-	public string constclass;
-	public int index1;
-	public int campaignEvents;
-	public int pollEvents;
-	public int fundRaiseEvents;
-	public int campaignEffect;
-	public int moneySpent;
-	public float lineDrawSpeed;
-	[Range(25,75)]
-	public int popularity;
-	public int daysToElection;
-	[Range(35,65)]
-	public int economicOutlook;
-	public int moneyType;
-	public int[] myPopularityArray;
-	public int[] senateSeatsPopArray;
-	public int[] localOpinionResult;
-	public int[] localOpinionResult1;
-	public int[] localOpinionResult2;
-	public int[] localOpinionResult3;
-	public int[] localOpinionResult4;
-	public int[] localOpinionResult5;
-	[Range(0, 50000000)]
-	public int moneyToSpend;
+public partial class gameController : MonoBehaviour {
 	
 	public void updateCampaignText()
 	{
