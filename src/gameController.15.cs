@@ -730,12 +730,13 @@ public partial class gameController : MonoBehaviour
 	{
 		if (daysToElection > 0)
 		{	
+			// The national figure is the mean of the 51 states' popularity.
+			popularity = 0;
 			for (int a = 1; a < 52; a++)
 			{
-				// popularity is not reset here, so it keeps the sum of every state's popularity
-				// across all days.
 				popularity = popularity + myPopularityArray [a];
 			}
+			popularity = popularity / 51;
 		
 			nextDayButton.SetActive (true);
 			raiseFundsButton.SetActive (true);
@@ -1191,8 +1192,10 @@ public partial class gameController : MonoBehaviour
 				winnerArray [a] = 0;
 			}
 	
-			// electoralCollegeTotal is added to, not reset, so it must be zero before this runs.
-			electoralCollegeTotal = electoralCollegeTotal + winnerArray [a] * electoralCollegeArray [a];
+			// The tallies that displayResults reads are added to, not reset, so they must be zero
+			// before this runs.
+			electVotesSoFarYou = electVotesSoFarYou + winnerArray [a] * electoralCollegeArray [a];
+			electVotesSoFarOpp = electVotesSoFarOpp + (1 - winnerArray [a]) * electoralCollegeArray [a];
 	
 		}
 	

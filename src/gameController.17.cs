@@ -302,8 +302,8 @@ public partial class gameController : MonoBehaviour {
         {
             // Options are tested in order and only the first equal to max_Value is applied, so a
             // tie goes to option 1. If none equals max_Value, no state changes.
-            ArrayPosition = 0;
-            // Covers indices 0 to 50, lowering each by exactly one point.
+            ArrayPosition = 1;
+            // Covers indices 1 to 51, lowering each by exactly one point.
             for (int i = 0; i < 51; i++)
             {
                 //decrement every state by 1
@@ -315,13 +315,13 @@ public partial class gameController : MonoBehaviour {
         //else Option 2
         else if (Option2Int == max_Value)
         {
-            //Reset the array position to start at the beginning pint of the arrary.
-            ArrayPosition = 0;
+            //Reset the array position to start at the first state of the arrary.
+            ArrayPosition = 1;
             
             // Each state found above 51 uses six loop iterations (the loop's own step plus i +=
             // 5), while ArrayPosition advances by only one, so the scan stops well short of
             // position 50 once anything is hit. If every state is above 51, hits land at i = 0, 6,
-            // 12, ..., 48, so only positions 0 to 8 are lowered, nine states in all.
+            // 12, ..., 48, so only positions 1 to 9 are lowered, nine states in all.
             for (int i = 0; i < 51; i++)
             {
                 //if the array value is greater than 51, then do the following.
@@ -370,7 +370,7 @@ public partial class gameController : MonoBehaviour {
         // the same fixed groups of indices with different signs and sizes.
         if (Option1Int == max_Value)
         {
-            // EventEffect2 writes indices 1 to 51 and never 0, while EventEffect1 writes 0 to 50.
+            // EventEffect2 writes indices 1 to 51 and never 0, as EventEffect1 does.
             // myPopularityArray must therefore hold at least 52 entries. With exclusive upper
             // bounds, Range(2, 5) adds 2 to 4 and Range(1, 3) adds 1 to 2.
             myPopularityArray[5] += UnityEngine.Random.Range(2, 5);

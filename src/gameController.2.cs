@@ -88,8 +88,8 @@ public partial class gameController : MonoBehaviour
     public string[] newsOpinionPollAdviceArray = new string[10];
     public string[] newsCampaignAdviceArray = new string[10];
     public string[] newsRaiseFundsAdviceArray = new string[10];
-    public string[] newsChangesSincePreviousDay = new string[10];
-    public string[] newsEndDayTacticsAdvice = new string[10];
+    public string[] newsChangesSincePreviousDay = new string[52];
+    public string[] newsEndDayTacticsAdvice = new string[52];
 
     public string[] newsFundsStatusArray = new string[10];
 

@@ -179,9 +179,9 @@ public partial class gameController: MonoBehaviour
 			
 			if (forLoops5 == 51) 
 			{
-				// Resetting the counter keeps the coroutine cycling without end; index 0 is never
-				// shown.
-				forLoops5 = 1;
+				// Resetting the counter keeps the coroutine cycling without end; the loop's ++ then
+				// restarts at Alabama, so index 0 is never shown.
+				forLoops5 = 0;
 			}
 
 		}

@@ -34,9 +34,6 @@ public partial class gameController : MonoBehaviour
         three = natOpinionResultArray[2];
         two = natOpinionResultArray[1];
         one = natOpinionResultArray[0];
-        // LineAdd is called once per run and returns before the first yield, so its effects land
-        // in the same frame as the labels below.
-        LineAdd();
         // Plaintexture needs at least one element. The panel is set back to Plaintexture[0] on
         // every run, before any bar starts filling, and canvrend1 keeps the texture that was
         // applied.

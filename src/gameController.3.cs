@@ -43,12 +43,6 @@ public partial class gameController : MonoBehaviour
 		LSlot4.text = SG4;
 		LSlot5.text = SG5;
 
-		// Integer Random.Range excludes its maximum, so this picks 1 to 51. The result is always a
-		// state or the District of Columbia and never the placeholder at index 0. InsideTrackSet
-		// reads the value, so the value must be set before the call.
-		InsideTrackSetInt = UnityEngine.Random.Range(1, 52);
-		InsideTrackSet();
-
 		//basic start
 		TimeDelay = 0.1f;
 		TimeDelay2 = 0.3f;
@@ -642,6 +636,7 @@ public partial class gameController : MonoBehaviour
 		massRallyEffect[13] = UnityEngine.Random.Range(-1, 4);
 		massRallyEffect[14] = UnityEngine.Random.Range(-1, 4);
 		massRallyEffect[15] = UnityEngine.Random.Range(-1, 4);
+		massRallyEffect[16] = UnityEngine.Random.Range(-1, 4);
 		massRallyEffect[17] = UnityEngine.Random.Range(-1, 4);
 		massRallyEffect[18] = UnityEngine.Random.Range(-1, 4);
 		massRallyEffect[19] = UnityEngine.Random.Range(-1, 4);
@@ -694,6 +689,7 @@ public partial class gameController : MonoBehaviour
 		LightTourEffect[13] = UnityEngine.Random.Range(-2, 5);
 		LightTourEffect[14] = UnityEngine.Random.Range(-2, 5);
 		LightTourEffect[15] = UnityEngine.Random.Range(-2, 5);
+		LightTourEffect[16] = UnityEngine.Random.Range(-2, 5);
 		LightTourEffect[17] = UnityEngine.Random.Range(-2, 5);
 		LightTourEffect[18] = UnityEngine.Random.Range(-2, 5);
 		LightTourEffect[19] = UnityEngine.Random.Range(-2, 5);
@@ -747,6 +743,7 @@ public partial class gameController : MonoBehaviour
 		NatAttackAdEffect[13] = UnityEngine.Random.Range(-4, 7);
 		NatAttackAdEffect[14] = UnityEngine.Random.Range(-4, 7);
 		NatAttackAdEffect[15] = UnityEngine.Random.Range(-4, 7);
+		NatAttackAdEffect[16] = UnityEngine.Random.Range(-4, 7);
 		NatAttackAdEffect[17] = UnityEngine.Random.Range(-4, 7);
 		NatAttackAdEffect[18] = UnityEngine.Random.Range(-4, 7);
 		NatAttackAdEffect[19] = UnityEngine.Random.Range(-4, 7);
@@ -997,6 +994,11 @@ public partial class gameController : MonoBehaviour
 		electoralCollegeArray[49] = 10;
 		electoralCollegeArray[50] = 3;
 		electoralCollegeArray[51] = 3;
+		// Integer Random.Range excludes its maximum, so this picks 1 to 51. The result is always a
+		// state or the District of Columbia and never the placeholder at index 0. InsideTrackSet
+		// reads the value, so the value must be set before the call.
+		InsideTrackSetInt = UnityEngine.Random.Range(1, 52);
+		InsideTrackSet();
 		// Index 0 is fixed at 3 in all four campaign-type arrays. TV values run from -21 to 93. TV
 		// is the only campaign type whose value can be zero or negative.
 		myCTypeArrayTV[0] = 3;

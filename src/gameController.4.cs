@@ -21,7 +21,7 @@ public partial class gameController : MonoBehaviour {
 	
 	public void clearConstClass()
 	{
-		constclass = String.Empty;
+		constclass = null;
 	}
 		
 	public void LineAdd() 

@@ -20,6 +20,7 @@ public partial class gameController : MonoBehaviour
         moneyToSpend = 50000000;
         SenateAgCount = 0;
         SenateForCount = 0;
+        SenateResInt = 1;
         // These two calls run before the per-state arrays below are rebuilt. Anything they read
         // from those arrays still holds the previous game's values.
         initialiseBoxesforNextResult();

@@ -32,6 +32,8 @@ public partial class gameController : MonoBehaviour {
   	        }
 
   		    // States are read from index 1 to 51, the same range the state win sum uses.
+  		    YourTotalVotes = 0;
+  		    YourOppTotalVotes = 0;
   		    ForLoop = 1;
   		    while (ForLoop < 52)
   		    {
@@ -350,13 +352,13 @@ public partial class gameController : MonoBehaviour {
 
     public void SetAchtext4(){if (Ach11BigWin3 == 1){AchTextText.text = "Achievement - It's a Whitewash. You've won every state.";}}
 
-    public void SetAchtext5(){if (Ach7Senate1 == 1){AchTextText.text = "Achievement - A majority in the House";}}
+    public void SetAchtext5(){if (Ach5House1 == 1){AchTextText.text = "Achievement - A majority in the House";}}
 
-    public void SetAchtext6(){if (Ach5House1 == 1){AchTextText.text = "Achievement - A majority in the Senate";}}
+    public void SetAchtext6(){if (Ach7Senate1 == 1){AchTextText.text = "Achievement - A majority in the Senate";}}
 
-    public void SetAchtext7(){if (Ach8Senate2 == 1){AchTextText.text = "Achievement - Super-Majority in the House";}}
+    public void SetAchtext7(){if (Ach6House2 == 1){AchTextText.text = "Achievement - Super-Majority in the House";}}
 
-    public void SetAchtext8(){if (Ach6House2 == 1){AchTextText.text = "Achievement - Super-Majority in the Senate";}}
+    public void SetAchtext8(){if (Ach8Senate2 == 1){AchTextText.text = "Achievement - Super-Majority in the Senate";}}
 
     public void SetAchtext9(){if (Ach2Pres2 == 1){AchTextText.text = "Achievement - Elected for a 2nd Term";}}
 
@@ -372,15 +374,15 @@ public partial class gameController : MonoBehaviour {
 
 
   	/// <summary>
-  	/// The boxes are reset on every call. While electionStart is 51 or less, it is raised by one
-  	/// and the next count is calculated. For example, a call at 51 moves it to 52 and calculates,
+  	/// The boxes are reset on every call. While electionStart is 50 or less, it is raised by one
+  	/// and the next count is calculated. For example, a call at 50 moves it to 51 and calculates,
   	/// and the following call shows the final results.
   	/// </summary>
   	public void index1change () {
 
        initialiseBoxesforNextResult();
 
-      if (electionStart > 51) {displayResults ();}
+      if (electionStart > 50) {displayResults ();}
       else
       {electionStart = electionStart + 1;
   				DisplayCalcResults();}
