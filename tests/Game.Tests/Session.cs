@@ -25,4 +25,20 @@ public class Session
             Player.Command(command);
         return Output.ToString().Substring(from);
     }
+
+    // Every state's popularity set to one value, as the campaign would leave it.
+    public void SetPopularity(int popularity)
+    {
+        for (int state = 1; state < 52; state++)
+            Game.myPopularityArray[state] = popularity;
+    }
+
+    // Election night declared state by state, as the player clicks for the next result.
+    public string ElectionNight()
+    {
+        string shown = Play("electionAppealDonation");
+        for (int state = 1; state <= 52; state++)
+            shown += Play("index1change", "wait 10");
+        return shown;
+    }
 }
