@@ -57,8 +57,10 @@ public class CampaignTests
     [Fact]
     public void NationalCampaignsReachKansas()
     {
-        Assert.Contains(Enumerable.Range(0, 5).Select(i => new Session().Game),
-            game => game.massRallyEffect[16] != 0 || game.LightTourEffect[16] != 0 || game.NatAttackAdEffect[16] != 0);
+        gameController[] games = Enumerable.Range(0, 10).Select(i => new Session().Game).ToArray();
+        Assert.Contains(games, game => game.massRallyEffect[16] != 0);
+        Assert.Contains(games, game => game.LightTourEffect[16] != 0);
+        Assert.Contains(games, game => game.NatAttackAdEffect[16] != 0);
     }
 
     [Fact]

@@ -15,7 +15,7 @@ public class DayTests
         Assert.Equal(new[] { 10, 15, 3 }, new[] { session.Game.campaignEvents, session.Game.pollEvents, session.Game.fundRaiseEvents });
         // The national figure is the states' mean, 56, plus up to 7 points of noise.
         Assert.InRange(session.Game.popularity, 49, 62);
-        Assert.Contains("popularityText: Latest Public National Opinion Poll Popularity : " + session.Game.popularity + "%", shown);
+        Assert.Equal("Latest Public National Opinion Poll Popularity : " + session.Game.popularity + "% (moe +/- 7%)", session.Game.popularityText.text);
         session.Play("EndofDay");
         Assert.Contains("You have not conducted a poll in the state of", session.Game.OtherSDFeed.text);
     }

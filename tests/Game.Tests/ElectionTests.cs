@@ -154,7 +154,7 @@ public class ElectionTests
         Assert.Contains("YouSenate: Your Party : 2\n", shown);
 
         session.Play("Try_Again");
-        Assert.Equal(new[] { 50000000, 0, 0, 15 }, new[] { game.moneyToSpend, game.YourScore, game.termsComplete, game.daysToElection });
+        Assert.Equal(new[] { 50000000, 0, 0, 15, 1 }, new[] { game.moneyToSpend, game.YourScore, game.termsComplete, game.daysToElection, game.SenateResInt });
         Assert.True(game.PlayAsRepOrDem.activeSelf);
         Assert.False(game.ElectionResultCanvas.activeSelf);
     }
