@@ -515,6 +515,8 @@ public partial class gameController : MonoBehaviour
 			SenateResInt = 1;
 		}
 
+		HousePopularity ();
+
 		// Each state ends by calling indexSuperChange, which calls back here, so all remaining
 		// states up to index 51 are worked out in one call chain.
 		indexSuperChange ();

@@ -335,11 +335,11 @@ public void runECSim (){
 		
 	while (ForLoop < 52) {
 
-		if (localOpinionResult[ForLoop] > 53) {
+		if (localOpinionResult[ForLoop] > 53 && DemocratGame == false || localOpinionResult[ForLoop] < 47 && DemocratGame == true) {
 
 			RepSim = RepSim + electoralCollegeArray [ForLoop];
 				
-		} else if (localOpinionResult[ForLoop] < 47) {
+		} else if (localOpinionResult[ForLoop] > 53 || localOpinionResult[ForLoop] < 47) {
 			
 			DemSim = DemSim + electoralCollegeArray [ForLoop];
 			

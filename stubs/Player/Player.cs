@@ -57,12 +57,18 @@ public class Player
             return true;
         if (words[0] == "quit")
             return false;
+        double seconds;
         if (words[0] == "wait" && words.Length == 2)
         {
-            double until = Game.time + double.Parse(words[1], CultureInfo.InvariantCulture);
-            do
-                Frame();
-            while (Game.time < until - 1e-6);
+            if (!double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
+                output.WriteLine("Cannot wait " + words[1] + ": not a number of seconds");
+            else
+            {
+                double until = Game.time + seconds;
+                do
+                    Frame();
+                while (Game.time < until - 1e-6);
+            }
         }
         else
         {
@@ -98,10 +104,11 @@ public class Player
     {
         FieldInfo field = typeof(gameController).GetField(name, Members);
         object control = field == null ? null : field.GetValue(Game);
+        float number;
         if (control is Toggle && (value == "on" || value == "off"))
             ((Toggle)control).isOn = value == "on";
-        else if (control is Slider)
-            ((Slider)control).value = float.Parse(value, CultureInfo.InvariantCulture);
+        else if (control is Slider && float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number))
+            ((Slider)control).value = number;
         else
             output.WriteLine("Cannot set " + name + " to " + value + ": not a Toggle (on/off) or a Slider (a number)");
     }

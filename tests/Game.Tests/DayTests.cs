@@ -84,10 +84,13 @@ public class DayTests
         session.Game.localOpinionResult[5] = 60;
         session.Game.localOpinionResult[43] = 40;
         session.Play("runECSim", "SimulationChange");
-        Assert.Equal(new[] { "38", "55", "445" }, new[] { session.Game.DemECVote.text, session.Game.RepECVote.text, session.Game.TooCloseVote.text });
+        Assert.Equal(new[] { "55", "38", "445" }, new[] { session.Game.DemECVote.text, session.Game.RepECVote.text, session.Game.TooCloseVote.text });
         Assert.Same(session.Game.SimCropBluetexture[5], session.Game.SimGameObjects[5].GetComponent<RawImage>().texture);
         Assert.Same(session.Game.SimCropRedtexture[43], session.Game.SimGameObjects[43].GetComponent<RawImage>().texture);
         Assert.Same(session.Game.SimCropPlaintexture[1], session.Game.SimGameObjects[1].GetComponent<RawImage>().texture);
+        session.Game.DemocratGame = false;
+        session.Play("runECSim");
+        Assert.Equal(new[] { "38", "55" }, new[] { session.Game.DemECVote.text, session.Game.RepECVote.text });
     }
 
     [Fact]

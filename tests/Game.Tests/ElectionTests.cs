@@ -28,6 +28,7 @@ public class ElectionTests
         Session session = new Session("ChooseSideRepublican", "electionAppealDonation", "indexSuperChange");
         Assert.Equal(538, session.Game.electVotesSoFarYou + session.Game.electVotesSoFarOpp);
         Assert.Equal("Electoral College votes won " + session.Game.electVotesSoFarYou, session.Game.electoralCollegeVoteswon.text);
+        Assert.Equal(435, session.Game.HouseSeatsFor + session.Game.HouseSeatsAg);
         Assert.DoesNotContain("Exception", session.Output.ToString());
     }
 
