@@ -57,9 +57,9 @@ public class Player
             return true;
         if (words[0] == "quit")
             return false;
-        double seconds;
         if (words[0] == "wait" && words.Length == 2)
         {
+            double seconds;
             if (!double.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
                 output.WriteLine("Cannot wait " + words[1] + ": not a number of seconds");
             else
