@@ -106,7 +106,7 @@ public partial class gameController : MonoBehaviour
 //when player loses state initially and appeals at a cost -> recalc just this state and legal voting system. There are 2 opportunities to do this so provides more drama
 	{
 		//money check to ensure player has sufficient funds for appeal 
-		if (moneyToSpend > 1000000 & AppealAttempts > 0)
+		if (moneyToSpend > 999999 & AppealAttempts > 0)
 		{
 			AppealAttempts = AppealAttempts - 1;
 			moneyToSpend = moneyToSpend - 1000000;
@@ -170,7 +170,7 @@ public partial class gameController : MonoBehaviour
 		}
 	
 		//screen to indicate appeal process has failed / exhausted
-		else if (moneyToSpend > 1000000 & AppealAttempts < 1)
+		else if (moneyToSpend > 999999 & AppealAttempts < 1)
 		{
 			ElectionDayEventPanel.SetActive (false);
 		
@@ -844,8 +844,7 @@ public partial class gameController : MonoBehaviour
 				}
 			
 				// This block runs on every pass of the loop, so only the picks from the final pass
-				// remain. The OtherCMFeed set here replaces the choice made after the tactics
-				// loop.
+				// remain.
 				FeedDisplay.text = string.Empty;
 		
 				// provides values for each Advice item randomly select one for diplay in the FeedD
@@ -874,9 +873,7 @@ public partial class gameController : MonoBehaviour
 		
 				// provides values for each Tacticaladvice item randomly select one for diplay in the Feed in each of the Advice? Main Menus
 			
-				index1 = UnityEngine.Random.Range (0, 8);
 				// The advice arrays are indexed 0 to 7, so each must hold at least 8 entries.
-				OtherCMFeed.text = newsEndDayTacticsAdvice [index1];
 		
 				index1 = UnityEngine.Random.Range (0, 8);
 				SDFeed.text = newsOpinionPollAdviceArray [index1];

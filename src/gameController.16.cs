@@ -229,8 +229,7 @@ public partial class gameController : MonoBehaviour {
                 ConfirmText.text = "You have no campaigning time left today. Try again tomorrow.";
 
             }
-            // When moneyToSpend equals spendAmount, this message is not shown and the spend block
-            // at line 225 does not run either, because that block needs strictly more money.
+            // When moneyToSpend equals spendAmount, the spend block below runs and spends it all.
             if (moneyToSpend < spendAmount)
             {
 CampaignConfirmPanel.SetActive(true);
@@ -245,14 +244,13 @@ CampaignConfirmPanel.SetActive(true);
 			}
             // All three conditions must hold together. The messages above only explain which one
             // failed.
-            if (campaignEvents > 0 && spendAmount > 0 && moneyToSpend > spendAmount)
+            if (campaignEvents > 0 && spendAmount > 0 && moneyToSpend >= spendAmount)
             {
                 moneyToSpend = moneyToSpend - spendAmount;
                 constString = constclass;
                 ArrayPosition = Array.IndexOf(nameArray, constString);
-		// Division binds tighter than addition, so this is spendAmount plus (1 divided by the pick
-		// sum plus one), not their combined quotient.
-		campmoneySpent = spendAmount + 1 / (TVPick + internetPick + radioPick + visitPick + 1);
+		// The spend is split evenly between the picked channels.
+		campmoneySpent = spendAmount / (TVPick + internetPick + radioPick + visitPick);
                 campaignEvents = campaignEvents - 1;
                 // Each channel's change starts at zero, so a type that is not picked adds nothing
                 // to the total at line 276.

@@ -197,16 +197,16 @@ public partial class gameController:MonoBehaviour{
 					myPopularityArray[50] = myPopularityArray[50] + UnityEngine.Random.Range(1,5);
 				}
 				if(EventPosInt == 17){
-					myPopularityArray[16] = myPopularityArray[16] + UnityEngine.Random.Range(1,3); 
-					myPopularityArray[27] = myPopularityArray[27] + UnityEngine.Random.Range(1,3);
+					myPopularityArray[16] = myPopularityArray[16] + UnityEngine.Random.Range(1,5); 
+					myPopularityArray[27] = myPopularityArray[27] + UnityEngine.Random.Range(1,5);
 				}
 				if(EventPosInt == 18){
-					myPopularityArray[44] = myPopularityArray[44] + UnityEngine.Random.Range(1,3); 
-					myPopularityArray[6] = myPopularityArray[6] + UnityEngine.Random.Range(1,3);
+					myPopularityArray[44] = myPopularityArray[44] + UnityEngine.Random.Range(1,5); 
+					myPopularityArray[6] = myPopularityArray[6] + UnityEngine.Random.Range(1,5);
 				}
 				if(EventPosInt == 19){
-					myPopularityArray[36] = myPopularityArray[36] + UnityEngine.Random.Range(1,3); 
-					myPopularityArray[4] = myPopularityArray[4] + UnityEngine.Random.Range(1,3);
+					myPopularityArray[36] = myPopularityArray[36] + UnityEngine.Random.Range(1,5); 
+					myPopularityArray[4] = myPopularityArray[4] + UnityEngine.Random.Range(1,5);
 				}
 			}
 

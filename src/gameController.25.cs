@@ -60,10 +60,10 @@ public partial class gameController : MonoBehaviour
 
 
             // UnityEngine.Random.Range with int arguments excludes the upper bound, so this adds a
-            // whole number from -3 to 3 to localPopularity. That matches the "+/- 3%" margin in
-            // the summary. Each opening of this view applies a fresh offset, so repeated checks
-            // shift localPopularity by up to 3 points each time, in either direction.
-            localPopularity = localPopularity + UnityEngine.Random.Range(-3, 4);
+            // whole number from -3 to 3 to the newest poll. That matches the "+/- 3%" margin in
+            // the summary. Each opening of this view applies a fresh offset to that poll, so
+            // repeated checks do not build up.
+            localPopularity = localOpinionResult[index1] + UnityEngine.Random.Range(-3, 4);
 
             // HistOpinionImageBlueRed and LineAdd run before the first yield, in the same frame
             // the coroutine was started, so whatever they set up is in place before any bar

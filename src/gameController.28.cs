@@ -436,13 +436,17 @@ public void LoadSGnames () {
 			BinaryFormatter bf = new BinaryFormatter ();
 			bf.Binder = new SaveDataBinder ();
 			FileStream file = File.Open (Application.persistentDataPath + "/savedGameNames.dat", FileMode.Open);
-			SavedGameData data = (SavedGameData)bf.Deserialize (file);
+			SavedGameData data;
+			try {
+				data = (SavedGameData)bf.Deserialize (file);
+			} finally {
+				file.Close ();
+			}
 			SG1 = data.SG1;
 			SG2 = data.SG2;
 			SG3 = data.SG3;
 			SG4 = data.SG4;
 			SG5 = data.SG5;
-			file.Close ();
 		}
 		PopulateLoadScreen ();
 }
@@ -633,7 +637,12 @@ public void LoadGame () {
 			BinaryFormatter bf = new BinaryFormatter ();
 			bf.Binder = new SaveDataBinder ();
 			FileStream file = File.Open (Application.persistentDataPath + savedGameString + ".dat", FileMode.Open);
-			PlayerData data = (PlayerData)bf.Deserialize (file);
+			PlayerData data;
+			try {
+				data = (PlayerData)bf.Deserialize (file);
+			} finally {
+				file.Close ();
+			}
 			AdBonus = data.AdBonus;
 			AdLimit = data.AdLimit;
 			DemocratGame = data.DemocratGame;
@@ -698,7 +707,6 @@ public void LoadGame () {
 			Ach11BigWin3 = data.Ach11BigWin3;
 			Ach12Amendment = data.Ach12Amendment;
 			Ach132Pres4Life = data.Ach132Pres4Life;
-			file.Close ();
 		}
 }
 

@@ -171,8 +171,7 @@ public partial class gameController : MonoBehaviour {
 
       		}
 
-      		// On a tie, money of at least 50,000,000 wins it and money of 4,999,998 or less loses
-      		// it.
+      		// On a tie, money of at least 50,000,000 wins it and any less loses it.
       		if (electVotesSoFarYou == electVotesSoFarOpp) {
       			if (moneyToSpend > 49999999) {
       				endgametext.text = "Congratulations. It took the last remains of your legal war chest but after months of controversy you have been elected President by the Supreme Court. You can happily ignore the millions of protesters who line the streets and argue that you cheated your way to the presidency.";
@@ -184,7 +183,7 @@ public partial class gameController : MonoBehaviour {
       				EndGame.SetActive(true);
       				TryAgain.SetActive(false);
       				RunAgain.SetActive(true);
-      			} else if (moneyToSpend < 4999999) {
+      			} else {
       				endgametext.text = "Sadly your opponent had a larger legal war chest and after months of controversy they have been elected President by the Supreme Court. It was a glorious campaign but it has ended in agonising failure. Time to film that environmental campaign documentary you always wanted to make.";
       				EndGame.SetActive(true);
       				TryAgain.SetActive(true);
@@ -432,9 +431,9 @@ public partial class gameController : MonoBehaviour {
   		if (DemocratGame == true)
       		{
         		if (myPopularityArray[ArrayPosition] > 0)
-        			{}
-
+        			{
 				PercentBlue1.SetActive(true);
+        			}
 
 				yield return new WaitForSeconds(TimeDelay3);
 

@@ -32,6 +32,21 @@ public class CampaignTests
     }
 
     [Fact]
+    public void TwoChannelsShareTheSpendOfAllTheFunds()
+    {
+        Session session = new Session("OhioValue", "set TVPickT on", "changeTVInteg", "set radioPickT on", "changeradioInteg", "set CampaignSlider 4");
+        gameController game = session.Game;
+        game.moneyToSpend = 400000;
+        game.myPopularityArray[35] = 0;
+        game.myCTypeArrayTV[35] = 200;
+        game.myCTypeArrayR[35] = 200;
+        Assert.Contains("You have spent 400000 on Radio Advertising", session.Play("campaignEffects"));
+        Assert.Equal(0, game.moneyToSpend);
+        // Each channel gets 200,000: (200 + 14 to 70) / 20 - 1, twice.
+        Assert.InRange(game.myPopularityArray[35], 18, 24);
+    }
+
+    [Fact]
     public void NationalMassRally()
     {
         Session session = new Session("set MassRallyT on", "changeMassRally");

@@ -9,7 +9,11 @@ public class DayTests
     {
         Session session = new Session("OhioValue", "localPoll", "localFundraise");
         session.SetPopularity(56);
+        for (int state = 1; state < 52; state++)
+            session.Game.localOpinionResult[state] = 60;
+        session.Game.localOpinionResult[35] = 40;
         string shown = session.Play("EndofDay");
+        Assert.Equal("The latest poll of Ohio suggests you are on course to lose that state and its 18 electoral college votes.", session.Game.OtherCMFeed.text);
         Assert.DoesNotContain("Exception", shown);
         Assert.Contains("daysToElectiontext: Only 14 days until election day!", shown);
         Assert.Equal(new[] { 10, 15, 3 }, new[] { session.Game.campaignEvents, session.Game.pollEvents, session.Game.fundRaiseEvents });

@@ -67,6 +67,9 @@ public class ElectionTests
         game.moneyToSpend = 999999;
         Assert.Contains("funds4Appeal: Unfortunately you do not have sufficient funds", session.Play("YourAppeal"));
         Assert.Equal(999999, game.moneyToSpend);
+        game.moneyToSpend = 1000000;
+        session.Play("YourAppeal");
+        Assert.Equal(new[] { 0, 1 }, new[] { game.moneyToSpend, game.AppealAttempts });
     }
 
     [Fact]
@@ -106,6 +109,19 @@ public class ElectionTests
         game.Ach8Senate2 = 1;
         session.Play("SetAchtext8", "SetAchtext7");
         Assert.Equal("Achievement - Super-Majority in the Senate", game.AchTextText.text);
+    }
+
+    [Fact]
+    public void ATieGoesToTheBiggerWarChest()
+    {
+        Session session = new Session("electionDay");
+        gameController game = session.Game;
+        game.moneyToSpend = 20000000;
+        game.electVotesSoFarYou = 269;
+        game.electVotesSoFarOpp = 269;
+        session.Play("displayResults");
+        Assert.Contains("your opponent had a larger legal war chest", game.endgametext.text);
+        Assert.True(game.TryAgain.activeSelf);
     }
 
     [Fact]

@@ -46,6 +46,9 @@ public class PollTests
         session.Game.localPopularity = 45;
         session.Play("OpinionImageBlueRed");
         Assert.Same(session.Game.Redtexture[35], session.Game.graphpanel1.GetComponent<RawImage>().texture);
+        session.Game.localOpinionResult[35] = 70;
+        session.Play("startPreviousPolls");
+        Assert.InRange(session.Game.localPopularity, 67, 73);
     }
 
     [Fact]
