@@ -91,7 +91,6 @@ public partial class gameController : MonoBehaviour {
 	{
 		index1 = 1;
 		index2 = 1;
-		index2 = 1;
 		// Each index2 from 1 to 50 fills two consecutive seats, 1 to 100. senateSeatsPopArray
 		// therefore needs length 101 and myPopularityArray length 51. Index 0 is never written.
 		while (index2 < 51)
